@@ -16,7 +16,6 @@ using Android.Runtime;
 using Java.Interop;
 
 using AndroidX.ConstraintLayout.Widget;
-using AndroidX.ConstraintLayout.Core.State;
 
 namespace AndroidX.ConstraintLayout.Motion.Widget {
 
