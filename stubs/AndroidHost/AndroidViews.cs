@@ -114,6 +114,13 @@ namespace Android.Views
 
 		protected abstract void OnLayout (bool changed, int l, int t, int r, int b);
 
+		public unsafe void AddView (View? child)
+		{
+			JniArgumentValue* args = stackalloc JniArgumentValue [1];
+			args [0] = new JniArgumentValue (child == null ? IntPtr.Zero : child.Handle);
+			JniPeerMembers.InstanceMethods.InvokeVirtualVoidMethod ("addView.(Landroid/view/View;)V", this, args);
+		}
+
 		[Register ("android/view/ViewGroup$LayoutParams", DoNotGenerateAcw = true)]
 		public class LayoutParams : Java.Lang.Object
 		{

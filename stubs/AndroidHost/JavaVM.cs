@@ -43,7 +43,8 @@ internal sealed class JObject
 /// The stand-in VM. Handles are references into its table; a local reference is gone once
 /// deleted, while the object lives on as long as a property, field, collection or peer holds it.
 /// Method rules, by Java name: setX(v) stores property X (and returns this where the method
-/// returns an object); getX()/isX() return it; addX(v) appends to list X and removeX(v) removes
+/// returns an object); getX()/isX() return it, or else the field x or mX; setX(k, v) stores v under key k and getX(k)
+/// returns it; getXById(id) finds the item of list X whose Id is id; addX(v) appends to list X and removeX(v) removes
 /// from it; clone() returns a copy, and copy(src) or a constructor from an object of the same
 /// class copies that object's fields and properties. An enum's constants are made from the
 /// binding's registered static fields, in declaration order.
@@ -203,11 +204,16 @@ public static class JavaVM
 
 	static IEnumerable<(Type, RegisterAttribute)> RegisteredBases (MethodInfo m, Type type)
 	{
-		var b = m.GetBaseDefinition ();
-		if (b != m) {
-			var reg = Registration (b);
-			if (reg != null)
-				yield return (b.DeclaringType!, reg);
+		if (m.GetBaseDefinition () != m) {
+			var parameters = m.GetParameters ().Select (p => p.ParameterType).ToArray ();
+			const BindingFlags declared = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly;
+			for (var t = m.DeclaringType!.BaseType; t != null; t = t.BaseType) {
+				var b = t.GetMethod (m.Name, declared, null, parameters, null);
+				if (b != null && Registration (b) is RegisterAttribute reg) {
+					yield return (t, reg);
+					break;
+				}
+			}
 		}
 		foreach (var iface in type.GetInterfaces ()) {
 			var map = type.GetInterfaceMap (iface);
@@ -255,9 +261,24 @@ public static class JavaVM
 			self.Props [name.Substring (3)] = args [0];
 			return ret [0] == 'L' ? self : Default (ret);
 		}
+		if (name.Length > 3 && name.StartsWith ("set") && args.Length > 1) {
+			self.Props [name.Substring (3) + Key (args [..^1])] = args [^1];
+			return Default (ret);
+		}
+		if (name.Length > 7 && name.StartsWith ("get") && name.EndsWith ("ById") && args.Length == 1) {
+			var items = self.Lists.GetValueOrDefault (name.Substring (3, name.Length - 7));
+			return items?.FirstOrDefault (x => x is JObject o && JEquals (o.Props.GetValueOrDefault ("Id"), args [0]));
+		}
+		if (args.Length > 0 && (name.StartsWith ("get") || name.StartsWith ("is"))) {
+			string prop = name.Substring (name [0] == 'g' ? 3 : 2) + Key (args);
+			return self.Props.TryGetValue (prop, out var v) ? Coerce (v, ret) : Default (ret);
+		}
 		if (args.Length == 0 && (name.StartsWith ("get") || name.StartsWith ("is"))) {
 			string prop = name.Substring (name [0] == 'g' ? 3 : 2);
 			if (self.Props.TryGetValue (prop, out var v))
+				return Coerce (v, ret);
+			string field = char.ToLowerInvariant (prop [0]) + prop.Substring (1);
+			if (self.Fields.TryGetValue (field, out v) || self.Fields.TryGetValue ("m" + prop, out v))
 				return Coerce (v, ret);
 			if (self.Lists.TryGetValue (prop, out var items) && ret.StartsWith ("Ljava/util/"))
 				return new JObject ("java/util/ArrayList", new List<object?> (items));
@@ -281,6 +302,15 @@ public static class JavaVM
 		}
 		return Default (ret);
 	}
+
+	/// <summary>The key under which a keyed setter stores its value, made from the leading
+	/// arguments as Java would compare them: strings and numbers by content, objects by identity.</summary>
+	static string Key (object?[] args) => "(" + string.Join (",", args.Select (a => a switch {
+		JObject { Value: string s } => "\"" + s + "\"",
+		JObject { Value: int or bool } o => o.Value!.ToString (),
+		JObject o => "@" + System.Runtime.CompilerServices.RuntimeHelpers.GetHashCode (o),
+		_ => Convert.ToString (a, System.Globalization.CultureInfo.InvariantCulture),
+	})) + ")";
 
 	internal static object? StaticCall (JniPeerMembers members, string id, object?[] args)
 	{
@@ -350,7 +380,8 @@ public static class JavaVM
 	/// <summary>Calls a method on an object as Java code would: virtually, so a managed
 	/// subclass's override is reached through its registered native; otherwise the stand-in's
 	/// own rules answer. Arguments and the result are managed values (numbers, bools, strings,
-	/// Java.Lang.Object peers, float[] and int[] arrays).</summary>
+	/// Java.Lang.Object peers, float[] and int[] arrays); what the callee writes into an array
+	/// argument is copied back into it.</summary>
 	public static object? CallVirtual (Java.Lang.Object target, string name, string signature, params object?[] args)
 	{
 		var self = Deref (target.Handle)!;
@@ -380,6 +411,9 @@ public static class JavaVM
 			} catch (TargetInvocationException e) when (e.InnerException != null) {
 				throw e.InnerException;
 			} finally {
+				for (int k = 0; k < args.Length; k++)
+					if (args [k] is Array a && a.GetType ().GetElementType ()!.IsPrimitive && values [k] is JObject { Value: Array back })
+						Array.Copy (back, a, Math.Min (a.Length, back.Length));
 				foreach (var h in locals)
 					if (refs.ContainsKey (h))
 						DeleteRef (h);
