@@ -45,9 +45,10 @@ internal sealed class JObject
 /// Method rules, by Java name: setX(v) stores property X (and returns this where the method
 /// returns an object); getX()/isX() return it, or else the field x or mX; setX(k, v) stores v under key k and getX(k)
 /// returns it; getXById(id) finds the item of list X whose Id is id; addX(v) appends to list X and removeX(v) removes
-/// from it; clone() returns a copy, and copy(src) or a constructor from an object of the same
+/// from it, and getX() or getXList() return list X; clone() returns a copy, and copy(src) or a constructor from an object of the same
 /// class copies that object's fields and properties. An enum's constants are made from the
-/// binding's registered static fields, in declaration order.
+/// binding's registered static fields, in declaration order. A constructor keeps each argument as
+/// the property named after the binding constructor's parameter.
 /// </summary>
 public static class JavaVM
 {
@@ -164,6 +165,11 @@ public static class JavaVM
 		foreach (var v in values)
 			if (v is JObject src && src != o && src.Class == members.JniPeerTypeName)
 				o.CopyFrom (src);
+		var ctor = members.ManagedPeerType.GetConstructors (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)
+			.FirstOrDefault (c => c.GetCustomAttribute<RegisterAttribute> ()?.Signature == signature);
+		var names = ctor?.GetParameters () ?? Array.Empty<ParameterInfo> ();
+		for (int k = 0; k < Math.Min (names.Length, values.Length); k++)
+			o.Props [char.ToUpperInvariant (names [k].Name! [0]) + names [k].Name!.Substring (1)] = values [k];
 		o.Calls.Add (("<init>." + signature, values));
 		return new JniObjectReference (NewRef (o));
 	}
@@ -280,7 +286,7 @@ public static class JavaVM
 			string field = char.ToLowerInvariant (prop [0]) + prop.Substring (1);
 			if (self.Fields.TryGetValue (field, out v) || self.Fields.TryGetValue ("m" + prop, out v))
 				return Coerce (v, ret);
-			if (self.Lists.TryGetValue (prop, out var items) && ret.StartsWith ("Ljava/util/"))
+			if ((self.Lists.TryGetValue (prop, out var items) || prop.EndsWith ("List") && self.Lists.TryGetValue (prop [..^4], out items)) && ret.StartsWith ("Ljava/util/"))
 				return new JObject ("java/util/ArrayList", new List<object?> (items));
 			return Default (ret);
 		}
@@ -412,8 +418,9 @@ public static class JavaVM
 				throw e.InnerException;
 			} finally {
 				for (int k = 0; k < args.Length; k++)
-					if (args [k] is Array a && a.GetType ().GetElementType ()!.IsPrimitive && values [k] is JObject { Value: Array back })
-						Array.Copy (back, a, Math.Min (a.Length, back.Length));
+					if (args [k] is Array a && values [k] is JObject { Value: Array back })
+						for (int i = 0; i < Math.Min (a.Length, back.Length); i++)
+							a.SetValue (ToManaged (back.GetValue (i)), i);
 				foreach (var h in locals)
 					if (refs.ContainsKey (h))
 						DeleteRef (h);
@@ -440,6 +447,10 @@ public static class JavaVM
 		string s => NewString (s),
 		Java.Lang.Object p => Deref (p.Handle),
 		Array a when a.GetType ().GetElementType ()!.IsPrimitive => new JObject ("[", a.Clone ()),
+		Array a => new JObject ("[Ljava/lang/Object;", a.Cast<object?> ().Select (ToJava).ToArray ()),
+		System.Collections.IDictionary d => new JObject ("java/util/HashMap", d.Keys.Cast<object?> ()
+			.Select (k => new KeyValuePair<object?, object?> (ToJava (k), ToJava (d [k!]))).ToList ()),
+		System.Collections.IEnumerable e => new JObject ("java/util/ArrayList", e.Cast<object?> ().Select (ToJava).ToList ()),
 		_ => v,
 	};
 
@@ -451,8 +462,8 @@ public static class JavaVM
 			return s;
 		if (o.Peer != null)
 			return o.Peer;
-		if (o.Value is Array a && a.GetType ().GetElementType ()!.IsPrimitive)
-			return a.Clone ();
+		if (o.Value is Array a)
+			return a.GetType ().GetElementType ()!.IsPrimitive ? a.Clone () : a.Cast<object?> ().Select (ToManaged).ToArray ();
 		return Java.Lang.Object.GetObject<Java.Lang.Object> (NewRef (o), JniHandleOwnership.TransferLocalRef);
 	}
 

@@ -843,4 +843,22 @@ public class MotionController : Java.Lang.Object {
 	protected MotionController (nint javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 	{
 	}
+
+	[Register (".ctor", "(Landroid/view/View;)V", "")]
+	public unsafe MotionController (global::Android.Views.View? view) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+	{
+		if (Handle != IntPtr.Zero)
+			return;
+
+		try {
+			var __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue ((view is null) ? IntPtr.Zero : ((Java.Lang.Object) view).Handle);
+			const string __id = "(Landroid/view/View;)V";
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
+		} finally {
+			global::System.GC.KeepAlive (view);
+		}
+	}
 }
