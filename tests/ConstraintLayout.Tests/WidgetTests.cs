@@ -76,6 +76,11 @@ public class WidgetTests
 		JavaVM.CallVirtual (layout, "onLayout", "(ZIIII)V", true, 1, 2, 30, 40);
 		Assert.Equal ((true, 1, 2, 30, 40), layout.Seen);
 		Assert.Single (JavaVM.CallsTo (layout, "onLayout"));
+		// A listener that Java made itself reaches the override through its invoker.
+		var fromJava = Java.Lang.Object.GetObject<Java.Lang.Object> (JavaVM.NewJavaObject ("androidx/constraintlayout/widget/ConstraintsChangedListener"), Android.Runtime.JniHandleOwnership.TransferLocalRef)!;
+		JavaVM.CallVirtual (layout, "setOnConstraintsChanged", "(Landroidx/constraintlayout/widget/ConstraintsChangedListener;)V", fromJava);
+		Assert.IsAssignableFrom<ConstraintsChangedListener> (layout.Listener);
+		Assert.Single (JavaVM.CallsTo (layout, "setOnConstraintsChanged"));
 	}
 
 	[Fact]
@@ -209,6 +214,14 @@ public class WidgetTests
 		{
 			Seen = (changed, left, top, right, bottom);
 			base.OnLayout (changed, left, top, right, bottom);
+		}
+
+		public ConstraintsChangedListener? Listener;
+
+		public override void SetOnConstraintsChanged (ConstraintsChangedListener listener)
+		{
+			Listener = listener;
+			base.SetOnConstraintsChanged (listener);
 		}
 	}
 
