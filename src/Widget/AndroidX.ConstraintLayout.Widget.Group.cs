@@ -44,7 +44,7 @@ namespace AndroidX.ConstraintLayout.Widget
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='androidx.constraintlayout.widget']/class[@name='Group']/constructor[@name='Group' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
 		[Register (".ctor", "(Landroid/content/Context;)V", "")]
-		public unsafe Group (global::Android.Content.Context? p0)
+		public unsafe Group (global::Android.Content.Context? context)
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A non-zero handle means the Java object exists already and this managed peer is
@@ -55,9 +55,8 @@ namespace AndroidX.ConstraintLayout.Widget
 			try {
 				// A null context becomes a null Java reference; only the raw handle crosses, not
 				// the managed object.
-				var __p0 = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = __p0;
+				__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
 				// GetType() rather than typeof(Group) lets a managed subclass create its own Java
 				// class. The handle is set before FinishCreateInstance so calls back from the Java
 				// constructor find this instance.
@@ -67,55 +66,50 @@ namespace AndroidX.ConstraintLayout.Widget
 			} finally {
 				// Keeps the argument from being collected until the Java constructor returns,
 				// since only its handle was passed.
-				GC.KeepAlive (p0);
+				GC.KeepAlive (context);
 			}
 		}
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='androidx.constraintlayout.widget']/class[@name='Group']/constructor[@name='Group' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='android.util.AttributeSet']]"
 		[Register (".ctor", "(Landroid/content/Context;Landroid/util/AttributeSet;)V", "")]
-		public unsafe Group (global::Android.Content.Context? p0, global::Android.Util.IAttributeSet? p1)
+		public unsafe Group (global::Android.Content.Context? context, global::Android.Util.IAttributeSet? attrs)
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;
 
 			try {
-				var __p0 = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-				var __p1 = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-				__args [0] = __p0;
-				__args [1] = __p1;
+				__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+				__args [1] = new JniArgumentValue ((attrs == null) ? IntPtr.Zero : ((global::Java.Lang.Object) attrs).Handle);
 				var __r = _members.InstanceMethods.StartCreateInstance ("(Landroid/content/Context;Landroid/util/AttributeSet;)V", GetType (), __args);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(Landroid/content/Context;Landroid/util/AttributeSet;)V", this, __args);
 			} finally {
-				GC.KeepAlive (p0);
-				GC.KeepAlive (p1);
+				GC.KeepAlive (context);
+				GC.KeepAlive (attrs);
 			}
 		}
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='androidx.constraintlayout.widget']/class[@name='Group']/constructor[@name='Group' and count(parameter)=3 and parameter[1][@type='android.content.Context'] and parameter[2][@type='android.util.AttributeSet'] and parameter[3][@type='int']]"
 		[Register (".ctor", "(Landroid/content/Context;Landroid/util/AttributeSet;I)V", "")]
-		public unsafe Group (global::Android.Content.Context? p0, global::Android.Util.IAttributeSet? p1, int p2)
+		public unsafe Group (global::Android.Content.Context? context, global::Android.Util.IAttributeSet? attrs, int defStyleAttr)
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;
 
 			try {
-				var __p0 = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-				var __p1 = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
-				var __p2 = new JniArgumentValue (p2);
 				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
-				__args [0] = __p0;
-				__args [1] = __p1;
-				__args [2] = __p2;
+				__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+				__args [1] = new JniArgumentValue ((attrs == null) ? IntPtr.Zero : ((global::Java.Lang.Object) attrs).Handle);
+				__args [2] = new JniArgumentValue (defStyleAttr);
 				var __r = _members.InstanceMethods.StartCreateInstance ("(Landroid/content/Context;Landroid/util/AttributeSet;I)V", GetType (), __args);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(Landroid/content/Context;Landroid/util/AttributeSet;I)V", this, __args);
 			} finally {
-				GC.KeepAlive (p0);
-				GC.KeepAlive (p1);
+				GC.KeepAlive (context);
+				GC.KeepAlive (attrs);
 			}
 		}
 

@@ -44,7 +44,7 @@ namespace AndroidX.ConstraintLayout.Widget
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='androidx.constraintlayout.widget']/class[@name='Guideline']/constructor[@name='Guideline' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
 		[Register (".ctor", "(Landroid/content/Context;)V", "")]
-		public unsafe Guideline (global::Android.Content.Context? p0)
+		public unsafe Guideline (global::Android.Content.Context? context)
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A non-zero handle means the Java object came first and this managed peer is being
@@ -55,9 +55,8 @@ namespace AndroidX.ConstraintLayout.Widget
 			try {
 				// A null context is passed as a null Java reference; only the raw handle crosses
 				// over.
-				var __p0 = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = __p0;
+				__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
 				// GetType() lets a managed subclass instantiate its own Java class. SetHandle
 				// comes before FinishCreateInstance so callbacks raised during Java construction
 				// resolve to this instance.
@@ -67,84 +66,75 @@ namespace AndroidX.ConstraintLayout.Widget
 			} finally {
 				// Holds the argument alive until the Java constructor returns, because only its
 				// handle was handed over.
-				GC.KeepAlive (p0);
+				GC.KeepAlive (context);
 			}
 		}
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='androidx.constraintlayout.widget']/class[@name='Guideline']/constructor[@name='Guideline' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='android.util.AttributeSet']]"
 		[Register (".ctor", "(Landroid/content/Context;Landroid/util/AttributeSet;)V", "")]
-		public unsafe Guideline (global::Android.Content.Context? p0, global::Android.Util.IAttributeSet? p1)
+		public unsafe Guideline (global::Android.Content.Context? context, global::Android.Util.IAttributeSet? attrs)
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;
 
 			try {
-				var __p0 = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-				var __p1 = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-				__args [0] = __p0;
-				__args [1] = __p1;
+				__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+				__args [1] = new JniArgumentValue ((attrs == null) ? IntPtr.Zero : ((global::Java.Lang.Object) attrs).Handle);
 				var __r = _members.InstanceMethods.StartCreateInstance ("(Landroid/content/Context;Landroid/util/AttributeSet;)V", GetType (), __args);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(Landroid/content/Context;Landroid/util/AttributeSet;)V", this, __args);
 			} finally {
-				GC.KeepAlive (p0);
-				GC.KeepAlive (p1);
+				GC.KeepAlive (context);
+				GC.KeepAlive (attrs);
 			}
 		}
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='androidx.constraintlayout.widget']/class[@name='Guideline']/constructor[@name='Guideline' and count(parameter)=3 and parameter[1][@type='android.content.Context'] and parameter[2][@type='android.util.AttributeSet'] and parameter[3][@type='int']]"
 		[Register (".ctor", "(Landroid/content/Context;Landroid/util/AttributeSet;I)V", "")]
-		public unsafe Guideline (global::Android.Content.Context? p0, global::Android.Util.IAttributeSet? p1, int p2)
+		public unsafe Guideline (global::Android.Content.Context? context, global::Android.Util.IAttributeSet? attrs, int defStyleAttr)
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;
 
 			try {
-				var __p0 = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-				var __p1 = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
-				var __p2 = new JniArgumentValue (p2);
 				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
-				__args [0] = __p0;
-				__args [1] = __p1;
-				__args [2] = __p2;
+				__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+				__args [1] = new JniArgumentValue ((attrs == null) ? IntPtr.Zero : ((global::Java.Lang.Object) attrs).Handle);
+				__args [2] = new JniArgumentValue (defStyleAttr);
 				var __r = _members.InstanceMethods.StartCreateInstance ("(Landroid/content/Context;Landroid/util/AttributeSet;I)V", GetType (), __args);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(Landroid/content/Context;Landroid/util/AttributeSet;I)V", this, __args);
 			} finally {
 				// Only reference arguments need keeping alive; the int was copied into the
 				// argument block.
-				GC.KeepAlive (p0);
-				GC.KeepAlive (p1);
+				GC.KeepAlive (context);
+				GC.KeepAlive (attrs);
 			}
 		}
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='androidx.constraintlayout.widget']/class[@name='Guideline']/constructor[@name='Guideline' and count(parameter)=4 and parameter[1][@type='android.content.Context'] and parameter[2][@type='android.util.AttributeSet'] and parameter[3][@type='int'] and parameter[4][@type='int']]"
 		[Register (".ctor", "(Landroid/content/Context;Landroid/util/AttributeSet;II)V", "")]
-		public unsafe Guideline (global::Android.Content.Context? p0, global::Android.Util.IAttributeSet? p1, int p2, int p3)
+		public unsafe Guideline (global::Android.Content.Context? context, global::Android.Util.IAttributeSet? attrs, int defStyleAttr, int defStyleRes)
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;
 
 			try {
-				var __p0 = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-				var __p1 = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
-				var __p2 = new JniArgumentValue (p2);
-				var __p3 = new JniArgumentValue (p3);
 				JniArgumentValue* __args = stackalloc JniArgumentValue [4];
-				__args [0] = __p0;
-				__args [1] = __p1;
-				__args [2] = __p2;
-				__args [3] = __p3;
+				__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+				__args [1] = new JniArgumentValue ((attrs == null) ? IntPtr.Zero : ((global::Java.Lang.Object) attrs).Handle);
+				__args [2] = new JniArgumentValue (defStyleAttr);
+				__args [3] = new JniArgumentValue (defStyleRes);
 				var __r = _members.InstanceMethods.StartCreateInstance ("(Landroid/content/Context;Landroid/util/AttributeSet;II)V", GetType (), __args);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(Landroid/content/Context;Landroid/util/AttributeSet;II)V", this, __args);
 			} finally {
-				GC.KeepAlive (p0);
-				GC.KeepAlive (p1);
+				GC.KeepAlive (context);
+				GC.KeepAlive (attrs);
 			}
 		}
 
@@ -175,14 +165,14 @@ namespace AndroidX.ConstraintLayout.Widget
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='androidx.constraintlayout.widget']/class[@name='Guideline']/method[@name='setFilterRedundantCalls' and count(parameter)=1 and parameter[1][@type='boolean']]"
 		[Register ("setFilterRedundantCalls", "(Z)V", "GetSetFilterRedundantCalls_ZHandler")]
-		public virtual unsafe void SetFilterRedundantCalls (bool b)
+		public virtual unsafe void SetFilterRedundantCalls (bool filter)
 		{
 			// The id pairs the Java method name with its JNI signature, (Z)V meaning one boolean
 			// in and void out; it must match the Java declaration exactly or the method lookup
 			// fails.
 			const string __id = "setFilterRedundantCalls.(Z)V";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (b);
+			__args [0] = new JniArgumentValue (filter);
 			// On a managed subclass this call is non-virtual, so an override that calls base
 			// reaches the Java code instead of looping back into itself.
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
@@ -208,13 +198,13 @@ namespace AndroidX.ConstraintLayout.Widget
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='androidx.constraintlayout.widget']/class[@name='Guideline']/method[@name='setGuidelineBegin' and count(parameter)=1 and parameter[1][@type='int']]"
 		[Register ("setGuidelineBegin", "(I)V", "GetSetGuidelineBegin_IHandler")]
-		public virtual unsafe void SetGuidelineBegin (int b)
+		public virtual unsafe void SetGuidelineBegin (int margin)
 		{
 			// (I)V takes one int offset, passed through unchanged; no range check is made on this
 			// side.
 			const string __id = "setGuidelineBegin.(I)V";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (b);
+			__args [0] = new JniArgumentValue (margin);
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 		}
 
@@ -236,13 +226,13 @@ namespace AndroidX.ConstraintLayout.Widget
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='androidx.constraintlayout.widget']/class[@name='Guideline']/method[@name='setGuidelineEnd' and count(parameter)=1 and parameter[1][@type='int']]"
 		[Register ("setGuidelineEnd", "(I)V", "GetSetGuidelineEnd_IHandler")]
-		public virtual unsafe void SetGuidelineEnd (int b)
+		public virtual unsafe void SetGuidelineEnd (int margin)
 		{
 			// Same shape as SetGuidelineBegin, measured from the end edge; the int is forwarded as
 			// given.
 			const string __id = "setGuidelineEnd.(I)V";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (b);
+			__args [0] = new JniArgumentValue (margin);
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 		}
 
@@ -264,13 +254,13 @@ namespace AndroidX.ConstraintLayout.Widget
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='androidx.constraintlayout.widget']/class[@name='Guideline']/method[@name='setGuidelinePercent' and count(parameter)=1 and parameter[1][@type='float']]"
 		[Register ("setGuidelinePercent", "(F)V", "GetSetGuidelinePercent_FHandler")]
-		public virtual unsafe void SetGuidelinePercent (float b)
+		public virtual unsafe void SetGuidelinePercent (float ratio)
 		{
 			// (F)V takes one float; the ratio is forwarded as is, with no range check on this
 			// side.
 			const string __id = "setGuidelinePercent.(F)V";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (b);
+			__args [0] = new JniArgumentValue (ratio);
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 		}
 
