@@ -60,7 +60,7 @@ namespace AndroidX.ConstraintLayout.Widget
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='androidx.constraintlayout.widget']/class[@name='ConstraintAttribute']/constructor[@name='ConstraintAttribute' and count(parameter)=2 and parameter[1][@type='androidx.constraintlayout.widget.ConstraintAttribute'] and parameter[2][@type='java.lang.Object']]"
 		[global::Android.Runtime.Register (".ctor", "(Landroidx/constraintlayout/widget/ConstraintAttribute;Ljava/lang/Object;)V", "")]
-		public unsafe ConstraintAttribute (global::AndroidX.ConstraintLayout.Widget.ConstraintAttribute? b, global::Java.Lang.Object? l) : base (IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
+		public unsafe ConstraintAttribute (global::AndroidX.ConstraintLayout.Widget.ConstraintAttribute? source, global::Java.Lang.Object? value) : base (IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 		{
 			// When a handle is already bound, a peer already exists, as when the object is
 			// activated from the Java side. Returning here stops a second Java instance from being
@@ -78,78 +78,78 @@ namespace AndroidX.ConstraintLayout.Widget
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				// A null argument is passed as IntPtr.Zero, which Java receives as null. The cast
 				// through Java.Lang.Object reads the wrapper's JNI handle.
-				__args [0] = new JniArgumentValue ((b == null) ? IntPtr.Zero : ((global::Java.Lang.Object) b).Handle);
-				__args [1] = new JniArgumentValue ((l == null) ? IntPtr.Zero : ((global::Java.Lang.Object) l).Handle);
+				__args [0] = new JniArgumentValue ((source == null) ? IntPtr.Zero : ((global::Java.Lang.Object) source).Handle);
+				__args [1] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
 				// GetType() is the runtime type, so a managed subclass is created as its own Java
 				// type, not as plain ConstraintAttribute. SetHandle takes over the new local
 				// reference (TransferLocalRef) before FinishCreateInstance completes construction.
 				// That way the peer is already bound if the Java constructor calls into an
 				// override.
-				var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
+				var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args);
 				SetHandle (__r.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
 			} finally {
-				// KeepAlive holds b and l until the JNI call has returned. Without it, the
+				// KeepAlive holds source and value until the JNI call has returned. Without it, the
 				// collector could finalize a wrapper whose handle is still sitting in __args.
-				global::System.GC.KeepAlive (b);
-				global::System.GC.KeepAlive (l);
+				global::System.GC.KeepAlive (source);
+				global::System.GC.KeepAlive (value);
 			}
 		}
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='androidx.constraintlayout.widget']/class[@name='ConstraintAttribute']/constructor[@name='ConstraintAttribute' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='androidx.constraintlayout.widget.ConstraintAttribute.AttributeType']]"
 		[global::Android.Runtime.Register (".ctor", "(Ljava/lang/String;Landroidx/constraintlayout/widget/ConstraintAttribute$AttributeType;)V", "")]
-		public unsafe ConstraintAttribute (string? b, global::AndroidX.ConstraintLayout.Widget.ConstraintAttribute.AttributeType? l) : base (IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
+		public unsafe ConstraintAttribute (string? name, global::AndroidX.ConstraintLayout.Widget.ConstraintAttribute.AttributeType? type) : base (IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;
 
 			// The name becomes a new Java string local reference, which the finally block deletes
 			// whether construction succeeds or throws.
-			IntPtr native_b = global::Android.Runtime.JNIEnv.NewString (b);
+			IntPtr native_name = global::Android.Runtime.JNIEnv.NewString (name);
 			// The signature takes a java.lang.String and the nested AttributeType enum. In JNI
 			// names, $ separates the outer class from the nested one.
 			const string __id = "(Ljava/lang/String;Landroidx/constraintlayout/widget/ConstraintAttribute$AttributeType;)V";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue (native_b);
-				__args [1] = new JniArgumentValue ((l == null) ? IntPtr.Zero : ((global::Java.Lang.Object) l).Handle);
-				var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
+				__args [0] = new JniArgumentValue (native_name);
+				__args [1] = new JniArgumentValue ((type == null) ? IntPtr.Zero : ((global::Java.Lang.Object) type).Handle);
+				var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args);
 				SetHandle (__r.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
 			} finally {
-				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_b);
-				// Only l needs KeepAlive. b was already converted to native_b, which this method
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_name);
+				// Only type needs KeepAlive. name was already converted to native_name, which this method
 				// owns and frees.
-				global::System.GC.KeepAlive (l);
+				global::System.GC.KeepAlive (type);
 			}
 		}
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='androidx.constraintlayout.widget']/class[@name='ConstraintAttribute']/constructor[@name='ConstraintAttribute' and count(parameter)=4 and parameter[1][@type='java.lang.String'] and parameter[2][@type='androidx.constraintlayout.widget.ConstraintAttribute.AttributeType'] and parameter[3][@type='java.lang.Object'] and parameter[4][@type='boolean']]"
 		[global::Android.Runtime.Register (".ctor", "(Ljava/lang/String;Landroidx/constraintlayout/widget/ConstraintAttribute$AttributeType;Ljava/lang/Object;Z)V", "")]
-		public unsafe ConstraintAttribute (string? b, global::AndroidX.ConstraintLayout.Widget.ConstraintAttribute.AttributeType? l, global::Java.Lang.Object? p, bool r) : base (IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
+		public unsafe ConstraintAttribute (string? name, global::AndroidX.ConstraintLayout.Widget.ConstraintAttribute.AttributeType? type, global::Java.Lang.Object? value, bool method) : base (IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;
 
-			IntPtr native_b = global::Android.Runtime.JNIEnv.NewString (b);
-			// The trailing Z in the signature is the JNI boolean. r fills the fourth slot as that
-			// primitive, while p, like l, is passed as an object handle or IntPtr.Zero.
+			IntPtr native_name = global::Android.Runtime.JNIEnv.NewString (name);
+			// The trailing Z in the signature is the JNI boolean. method fills the fourth slot as that
+			// primitive, while value, like type, is passed as an object handle or IntPtr.Zero.
 			const string __id = "(Ljava/lang/String;Landroidx/constraintlayout/widget/ConstraintAttribute$AttributeType;Ljava/lang/Object;Z)V";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [4];
-				__args [0] = new JniArgumentValue (native_b);
-				__args [1] = new JniArgumentValue ((l == null) ? IntPtr.Zero : ((global::Java.Lang.Object) l).Handle);
-				__args [2] = new JniArgumentValue ((p == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p).Handle);
-				__args [3] = new JniArgumentValue (r);
-				var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
+				__args [0] = new JniArgumentValue (native_name);
+				__args [1] = new JniArgumentValue ((type == null) ? IntPtr.Zero : ((global::Java.Lang.Object) type).Handle);
+				__args [2] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+				__args [3] = new JniArgumentValue (method);
+				var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args);
 				SetHandle (__r.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
 			} finally {
-				// Frees the string reference and keeps l and p alive. r is a plain bool and needs
+				// Frees the string reference and keeps type and value alive. method is a plain bool and needs
 				// neither.
-				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_b);
-				global::System.GC.KeepAlive (l);
-				global::System.GC.KeepAlive (p);
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_name);
+				global::System.GC.KeepAlive (type);
+				global::System.GC.KeepAlive (value);
 			}
 		}
 
