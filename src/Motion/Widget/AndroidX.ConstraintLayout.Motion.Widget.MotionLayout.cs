@@ -32,7 +32,7 @@ namespace AndroidX.ConstraintLayout.Motion.Widget
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='androidx.constraintlayout.motion.widget']/class[@name='MotionLayout']/constructor[@name='MotionLayout' and count(parameter)=1]"
 		[Register (".ctor", "(Landroid/content/Context;)V", "")]
-		public unsafe MotionLayout (global::Android.Content.Context? p0)
+		public unsafe MotionLayout (global::Android.Content.Context? context)
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
@@ -41,12 +41,12 @@ namespace AndroidX.ConstraintLayout.Motion.Widget
 			const string __id = "(Landroid/content/Context;)V";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-				var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
+				__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+				var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
 			} finally {
-				GC.KeepAlive (p0);
+				GC.KeepAlive (context);
 			}
 		}
 	}

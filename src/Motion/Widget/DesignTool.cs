@@ -72,7 +72,7 @@ public class DesignTool : Java.Lang.Object {
 	/// signature string must also be passed to StartCreateInstance and FinishCreateInstance below.
 	/// </summary>
 	[Register (".ctor", "(Landroidx/constraintlayout/motion/widget/MotionLayout;)V", "")]
-	public unsafe DesignTool (AndroidX.ConstraintLayout.Motion.Widget.MotionLayout p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+	public unsafe DesignTool (AndroidX.ConstraintLayout.Motion.Widget.MotionLayout motionLayout) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 	{
 		// A handle is already set when the Java side created the object first and is now building
 		// its managed peer. Creating a second Java instance at that point would pair one wrapper
@@ -85,11 +85,11 @@ public class DesignTool : Java.Lang.Object {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			// A null layout goes across as a null Java reference. Otherwise the layout's existing
 			// handle is passed as is, with no new reference made.
-			__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			__args [0] = new JniArgumentValue ((motionLayout == null) ? IntPtr.Zero : ((global::Java.Lang.Object) motionLayout).Handle);
 			// The runtime type is passed rather than typeof(DesignTool), so a managed subclass
 			// gets an instance of its own Java class, which is what lets Java calls reach its
 			// overrides.
-			var __r = _members.InstanceMethods.StartCreateInstance ("(Landroidx/constraintlayout/motion/widget/MotionLayout;)V", ((object) this).GetType (), __args);
+			var __r = _members.InstanceMethods.StartCreateInstance ("(Landroidx/constraintlayout/motion/widget/MotionLayout;)V", GetType (), __args);
 			// The new object arrives as a local reference. TransferLocalRef makes this wrapper own
 			// it, so nothing else here deletes it.
 			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
@@ -99,7 +99,7 @@ public class DesignTool : Java.Lang.Object {
 		} finally {
 			// Keeps the layout wrapper reachable until construction has returned, so its reference
 			// is not released while its raw handle sits in the argument array.
-			GC.KeepAlive (p0);
+			GC.KeepAlive (motionLayout);
 		}
 	}
 

@@ -854,7 +854,7 @@ public class MotionController : Java.Lang.Object {
 			var __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue ((view is null) ? IntPtr.Zero : ((Java.Lang.Object) view).Handle);
 			const string __id = "(Landroid/view/View;)V";
-			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args);
 			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
 		} finally {

@@ -108,7 +108,7 @@ namespace AndroidX.ConstraintLayout.Motion.Widget {
 						// managed subclass gets its own Java counterpart class rather than the
 						// base class. Creation is split into a start step and a finish step around
 						// SetHandle.
-						var __r = _members.InstanceMethods.StartCreateInstance ("(Landroid/content/Context;Landroidx/constraintlayout/motion/widget/MotionScene$Transition;Lorg/xmlpull/v1/XmlPullParser;)V", ((object) this).GetType (), __args);
+						var __r = _members.InstanceMethods.StartCreateInstance ("(Landroid/content/Context;Landroidx/constraintlayout/motion/widget/MotionScene$Transition;Lorg/xmlpull/v1/XmlPullParser;)V", GetType (), __args);
 						// Takes over the new local reference, keeps a longer-lived reference in
 						// its place, and registers this instance as the managed peer of that Java
 						// object. This must happen before the finish step, so the Java object and
@@ -148,7 +148,7 @@ namespace AndroidX.ConstraintLayout.Motion.Widget {
 						// transition handle, 3 and 42, matching the "II" in the signature.
 						__args [1] = new JniArgumentValue (clickActionType);
 						__args [2] = new JniArgumentValue (rootViewId);
-						var __r = _members.InstanceMethods.StartCreateInstance ("(Landroidx/constraintlayout/motion/widget/MotionScene$Transition;II)V", ((object) this).GetType (), __args);
+						var __r = _members.InstanceMethods.StartCreateInstance ("(Landroidx/constraintlayout/motion/widget/MotionScene$Transition;II)V", GetType (), __args);
 						SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 						_members.InstanceMethods.FinishCreateInstance ("(Landroidx/constraintlayout/motion/widget/MotionScene$Transition;II)V", this, __args);
 					} finally {
@@ -343,7 +343,7 @@ namespace AndroidX.ConstraintLayout.Motion.Widget {
 
 			// Metadata.xml XPath constructor reference: path="/api/package[@name='androidx.constraintlayout.motion.widget']/class[@name='MotionScene.Transition']/constructor[@name='MotionScene.Transition' and count(parameter)=4 and parameter[1][@type='int'] and parameter[2][@type='androidx.constraintlayout.motion.widget.MotionScene'] and parameter[3][@type='int'] and parameter[4][@type='int']]"
 			[global::Android.Runtime.Register (".ctor", "(ILandroidx/constraintlayout/motion/widget/MotionScene;II)V", "")]
-			public unsafe Transition (int id, global::AndroidX.ConstraintLayout.Motion.Widget.MotionScene mTransitionElement, int constraintSetEnd, int constraintSetStart) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			public unsafe Transition (int id, global::AndroidX.ConstraintLayout.Motion.Widget.MotionScene motionScene, int constraintSetEnd, int constraintSetStart) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				// Early return when the Java object already exists, for the same reason as in the
 				// click-trigger constructors.
@@ -359,16 +359,16 @@ namespace AndroidX.ConstraintLayout.Motion.Widget {
 					__args [0] = new JniArgumentValue (id);
 					// The scene goes by handle and is kept alive in the finally block. The three
 					// ints need no such care.
-					__args [1] = new JniArgumentValue ((mTransitionElement == null) ? IntPtr.Zero : ((global::Java.Lang.Object) mTransitionElement).Handle);
+					__args [1] = new JniArgumentValue ((motionScene == null) ? IntPtr.Zero : ((global::Java.Lang.Object) motionScene).Handle);
 					__args [2] = new JniArgumentValue (constraintSetEnd);
 					__args [3] = new JniArgumentValue (constraintSetStart);
 					// Same two-step creation as the click trigger, using the four-argument
 					// signature for both the start and the finish step.
-					var __r = _members.InstanceMethods.StartCreateInstance ("(ILandroidx/constraintlayout/motion/widget/MotionScene;II)V", ((object) this).GetType (), __args);
+					var __r = _members.InstanceMethods.StartCreateInstance ("(ILandroidx/constraintlayout/motion/widget/MotionScene;II)V", GetType (), __args);
 					SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 					_members.InstanceMethods.FinishCreateInstance ("(ILandroidx/constraintlayout/motion/widget/MotionScene;II)V", this, __args);
 				} finally {
-					global::System.GC.KeepAlive (mTransitionElement);
+					global::System.GC.KeepAlive (motionScene);
 				}
 			}
 
@@ -1278,7 +1278,7 @@ namespace AndroidX.ConstraintLayout.Motion.Widget {
 				__args [0] = new JniArgumentValue ((layout == null) ? IntPtr.Zero : ((global::Java.Lang.Object) layout).Handle);
 				// Same two-step creation as the nested types, with the single-argument
 				// MotionLayout signature used for both steps.
-				var __r = _members.InstanceMethods.StartCreateInstance ("(Landroidx/constraintlayout/motion/widget/MotionLayout;)V", ((object) this).GetType (), __args);
+				var __r = _members.InstanceMethods.StartCreateInstance ("(Landroidx/constraintlayout/motion/widget/MotionLayout;)V", GetType (), __args);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(Landroidx/constraintlayout/motion/widget/MotionLayout;)V", this, __args);
 			} finally {
