@@ -184,7 +184,7 @@ class FadeKey : Key
 
 	public override Key Clone () => new FadeKey { FramePosition = FramePosition };
 
-	public override void AddValues (IDictionary<string, ViewSpline>? springs)
+	public override void AddValues (IDictionary<string, ViewSpline>? splines)
 	{
 	}
 }

@@ -312,7 +312,7 @@ public class MotionTests
 
 		public override Key Clone () => new FadeKey { FramePosition = FramePosition };
 
-		public override void AddValues (IDictionary<string, ViewSpline>? springs) => Splines = springs;
+		public override void AddValues (IDictionary<string, ViewSpline>? splines) => Splines = splines;
 	}
 
 	class TracingController : MotionController

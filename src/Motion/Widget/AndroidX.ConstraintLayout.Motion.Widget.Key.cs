@@ -278,6 +278,6 @@ namespace AndroidX.ConstraintLayout.Motion.Widget {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='androidx.constraintlayout.motion.widget']/class[@name='Key']/method[@name='addValues' and count(parameter)=1 and parameter[1][@type='java.util.HashMap&lt;java.lang.String, androidx.constraintlayout.motion.utils.ViewSpline&gt;']]"
 		[Register ("addValues", "(Ljava/util/HashMap;)V", "GetAddValues_Ljava_util_HashMap_Handler")]
-		public abstract unsafe void AddValues (global::System.Collections.Generic.IDictionary<string, global::AndroidX.ConstraintLayout.Motion.Utils.ViewSpline>? springs);
+		public abstract unsafe void AddValues (global::System.Collections.Generic.IDictionary<string, global::AndroidX.ConstraintLayout.Motion.Utils.ViewSpline>? splines);
 	}
 }

@@ -22,17 +22,17 @@ namespace AndroidX.ConstraintLayout.Motion.Widget {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='androidx.constraintlayout.motion.widget']/class[@name='Key']/method[@name='addValues' and count(parameter)=1 and parameter[1][@type='java.util.HashMap&lt;java.lang.String, androidx.constraintlayout.motion.utils.ViewSpline&gt;']]"
 		[global::Android.Runtime.Register ("addValues", "(Ljava/util/HashMap;)V", "GetAddValues_Ljava_util_HashMap_Handler")]
-		public override unsafe void AddValues (global::System.Collections.Generic.IDictionary<string, global::AndroidX.ConstraintLayout.Motion.Utils.ViewSpline>? springs)
+		public override unsafe void AddValues (global::System.Collections.Generic.IDictionary<string, global::AndroidX.ConstraintLayout.Motion.Utils.ViewSpline>? splines)
 		{
 			const string __id = "addValues.(Ljava/util/HashMap;)V";
-			IntPtr native_springs = global::Android.Runtime.JavaDictionary<string, global::AndroidX.ConstraintLayout.Motion.Utils.ViewSpline>.ToLocalJniHandle (springs);
+			IntPtr native_splines = global::Android.Runtime.JavaDictionary<string, global::AndroidX.ConstraintLayout.Motion.Utils.ViewSpline>.ToLocalJniHandle (splines);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (native_springs);
+				__args [0] = new JniArgumentValue (native_splines);
 				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
 			} finally {
-				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_springs);
-				GC.KeepAlive (springs);
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_splines);
+				GC.KeepAlive (splines);
 			}
 		}
 
