@@ -9,7 +9,6 @@
  * any other member can be used.
  */
 using System;
-using System.Text;
 using Android.Runtime;
 using Java.Interop;
 

@@ -9,13 +9,8 @@
  * returns.
  */
 using System;
-using System.Runtime.CompilerServices;
-using System.Collections;
-using System.Collections.Generic;
 using Android.Runtime;
 using Java.Interop;
-
-using AndroidX.ConstraintLayout.Widget;
 
 namespace AndroidX.ConstraintLayout.Motion.Widget {
 
