@@ -223,8 +223,7 @@ namespace AndroidX.ConstraintLayout.Widget
 
 				// null stands for an empty argument list. The Java int comes back as a C# int with
 				// no conversion.
-				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='androidx.constraintlayout.widget']/class[@name='ConstraintAttribute']/method[@name='setColorValue' and count(parameter)=1 and parameter[1][@type='int']]"
@@ -288,8 +287,7 @@ namespace AndroidX.ConstraintLayout.Widget
 			get {
 				const string __id = "getFloatValue.()F";
 
-				var __rm = _members.InstanceMethods.InvokeVirtualSingleMethod (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualSingleMethod (__id, this, null);
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='androidx.constraintlayout.widget']/class[@name='ConstraintAttribute']/method[@name='setFloatValue' and count(parameter)=1 and parameter[1][@type='float']]"
@@ -335,8 +333,7 @@ namespace AndroidX.ConstraintLayout.Widget
 				const string __id = "getIntegerValue.()I";
 
 				// The Java int is returned as is.
-				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
 			}
 		}
 
@@ -370,8 +367,7 @@ namespace AndroidX.ConstraintLayout.Widget
 			get {
 				const string __id = "isBooleanValue.()Z";
 
-				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 			}
 		}
 
@@ -401,8 +397,7 @@ namespace AndroidX.ConstraintLayout.Widget
 			get {
 				const string __id = "isContinuous.()Z";
 
-				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 			}
 		}
 
@@ -431,8 +426,7 @@ namespace AndroidX.ConstraintLayout.Widget
 			get {
 				const string __id = "isMethod.()Z";
 
-				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 			}
 		}
 
@@ -595,8 +589,7 @@ namespace AndroidX.ConstraintLayout.Widget
 			get {
 				const string __id = "getValueToInterpolate.()F";
 
-				var __rm = _members.InstanceMethods.InvokeVirtualSingleMethod (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualSingleMethod (__id, this, null);
 			}
 		}
 
@@ -666,8 +659,7 @@ namespace AndroidX.ConstraintLayout.Widget
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((constraintAttribute == null) ? IntPtr.Zero : ((global::Java.Lang.Object) constraintAttribute).Handle);
-				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 			} finally {
 				global::System.GC.KeepAlive (constraintAttribute);
 			}
@@ -771,8 +763,7 @@ namespace AndroidX.ConstraintLayout.Widget
 			// Returns the Java int from numberOfInterpolatedValues unchanged.
 			const string __id = "numberOfInterpolatedValues.()I";
 
-			var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-			return __rm;
+			return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='androidx.constraintlayout.widget']/class[@name='ConstraintAttribute']/method[@name='parse' and count(parameter)=3 and parameter[1][@type='android.content.Context'] and parameter[2][@type='org.xmlpull.v1.XmlPullParser'] and parameter[3][@type='java.util.HashMap']]"

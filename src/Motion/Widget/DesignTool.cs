@@ -417,8 +417,7 @@ public class DesignTool : Java.Lang.Object {
 			__args [4] = new JniArgumentValue (inLength);
 			__args [5] = new JniArgumentValue (native__out);
 			__args [6] = new JniArgumentValue (outLength);
-			int __ret = _members.InstanceMethods.InvokeVirtualInt32Method ("designAccess.(ILjava/lang/String;Ljava/lang/Object;[FI[FI)I", this, __args);
-			return __ret;
+			return _members.InstanceMethods.InvokeVirtualInt32Method ("designAccess.(ILjava/lang/String;Ljava/lang/Object;[FI[FI)I", this, __args);
 		} finally {
 			// The type string is deleted unconditionally, since NewString was called whether or
 			// not type was null.
@@ -560,8 +559,7 @@ public class DesignTool : Java.Lang.Object {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 			__args [0] = new JniArgumentValue ((view == null) ? IntPtr.Zero : ((global::Java.Lang.Object) view).Handle);
 			__args [1] = new JniArgumentValue (native_key);
-			int __ret = _members.InstanceMethods.InvokeVirtualInt32Method ("getAnimationKeyFrames.(Ljava/lang/Object;[F)I", this, __args);
-			return __ret;
+			return _members.InstanceMethods.InvokeVirtualInt32Method ("getAnimationKeyFrames.(Ljava/lang/Object;[F)I", this, __args);
 		} finally {
 			// A null key skips both copy-back and delete, keeping the managed null as it was.
 			if (key != null) {
@@ -613,8 +611,7 @@ public class DesignTool : Java.Lang.Object {
 			__args [0] = new JniArgumentValue ((view == null) ? IntPtr.Zero : ((global::Java.Lang.Object) view).Handle);
 			__args [1] = new JniArgumentValue (native_path);
 			__args [2] = new JniArgumentValue (len);
-			int __ret = _members.InstanceMethods.InvokeVirtualInt32Method ("getAnimationPath.(Ljava/lang/Object;[FI)I", this, __args);
-			return __ret;
+			return _members.InstanceMethods.InvokeVirtualInt32Method ("getAnimationPath.(Ljava/lang/Object;[FI)I", this, __args);
 		} finally {
 			if (path != null) {
 				JNIEnv.CopyArray (native_path, path);
@@ -712,8 +709,7 @@ public class DesignTool : Java.Lang.Object {
 			__args [0] = new JniArgumentValue ((view == null) ? IntPtr.Zero : ((global::Java.Lang.Object) view).Handle);
 			__args [1] = new JniArgumentValue (type);
 			__args [2] = new JniArgumentValue (native_info);
-			int __ret = _members.InstanceMethods.InvokeVirtualInt32Method ("getKeyFrameInfo.(Ljava/lang/Object;I[I)I", this, __args);
-			return __ret;
+			return _members.InstanceMethods.InvokeVirtualInt32Method ("getKeyFrameInfo.(Ljava/lang/Object;I[I)I", this, __args);
 		} finally {
 			if (info != null) {
 				JNIEnv.CopyArray (native_info, info);
@@ -760,8 +756,7 @@ public class DesignTool : Java.Lang.Object {
 			__args [1] = new JniArgumentValue (type);
 			__args [2] = new JniArgumentValue (x);
 			__args [3] = new JniArgumentValue (y);
-			float __ret = _members.InstanceMethods.InvokeVirtualSingleMethod ("getKeyFramePosition.(Ljava/lang/Object;IFF)F", this, __args);
-			return __ret;
+			return _members.InstanceMethods.InvokeVirtualSingleMethod ("getKeyFramePosition.(Ljava/lang/Object;IFF)F", this, __args);
 		} finally {
 			GC.KeepAlive (view);
 		}
@@ -814,8 +809,7 @@ public class DesignTool : Java.Lang.Object {
 			__args [0] = new JniArgumentValue ((view == null) ? IntPtr.Zero : ((global::Java.Lang.Object) view).Handle);
 			__args [1] = new JniArgumentValue (native_type);
 			__args [2] = new JniArgumentValue (native_pos);
-			int __ret = _members.InstanceMethods.InvokeVirtualInt32Method ("getKeyFramePositions.(Ljava/lang/Object;[I[F)I", this, __args);
-			return __ret;
+			return _members.InstanceMethods.InvokeVirtualInt32Method ("getKeyFramePositions.(Ljava/lang/Object;[I[F)I", this, __args);
 		} finally {
 			// Each buffer is handled independently, so a null type does not stop pos from being
 			// copied back.
@@ -873,8 +867,7 @@ public class DesignTool : Java.Lang.Object {
 		__args [2] = new JniArgumentValue (position);
 		// TransferLocalRef hands the returned local reference to GetObject, which reuses an
 		// existing managed peer for that Java object or makes a new wrapper.
-		Java.Lang.Object __ret = Java.Lang.Object.GetObject<Java.Lang.Object> (_members.InstanceMethods.InvokeVirtualObjectMethod ("getKeyframe.(III)Ljava/lang/Object;", this, __args).Handle, JniHandleOwnership.TransferLocalRef);
-		return __ret;
+		return Java.Lang.Object.GetObject<Java.Lang.Object> (_members.InstanceMethods.InvokeVirtualObjectMethod ("getKeyframe.(III)Ljava/lang/Object;", this, __args).Handle, JniHandleOwnership.TransferLocalRef);
 	}
 
 	/// <summary>
@@ -1170,8 +1163,7 @@ public class DesignTool : Java.Lang.Object {
 			__args [2] = new JniArgumentValue (type);
 			__args [3] = new JniArgumentValue (x);
 			__args [4] = new JniArgumentValue (y);
-			bool __ret = _members.InstanceMethods.InvokeVirtualBooleanMethod ("setKeyFramePosition.(Ljava/lang/Object;IIFF)Z", this, __args);
-			return __ret;
+			return _members.InstanceMethods.InvokeVirtualBooleanMethod ("setKeyFramePosition.(Ljava/lang/Object;IIFF)Z", this, __args);
 		} finally {
 			GC.KeepAlive (view);
 		}

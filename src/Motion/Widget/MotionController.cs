@@ -278,8 +278,7 @@ public class MotionController : Java.Lang.Object {
 			const string __id = "getKeyFrameInfo.(I[I)I";
 			// The result is stored before the finally block runs, so the returned count is taken
 			// before info is copied back. The caller sees both.
-			var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
-			return __rm;
+			return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
 		} finally {
 			if (info != null) {
 				global::Android.Runtime.JNIEnv.CopyArray (native_info, info);
@@ -304,8 +303,7 @@ public class MotionController : Java.Lang.Object {
 			__args [0] = new JniArgumentValue (native_type);
 			__args [1] = new JniArgumentValue (native_pos);
 			const string __id = "getKeyFramePositions.([I[F)I";
-			var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
-			return __rm;
+			return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
 		} finally {
 			// Each array is copied back and released on its own, so one null argument does not
 			// stop the other from being updated.
