@@ -1,4 +1,4 @@
-// Runs each job of the binding against the stand-in host under stubs/ and prints what comes back
+// Runs each part of the binding against the stand-in host under stubs/ and prints what comes back
 // through the binding.
 using System;
 using System.Collections.Generic;
